@@ -5,6 +5,10 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.DirectoryServices;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using BuscaProfesores;
@@ -1306,5 +1310,592 @@ namespace ListasAsistenciaProfesores
             ((System.ComponentModel.ISupportInitialize)(this.fechaActualBindingSource)).EndInit();
             this.ResumeLayout(false);
         }
+
+        // Tab Horario: the professor, his week, and the absences captured or justified on it.
+
+        private static readonly Color ColorClase = Color.FromArgb(198, 224, 255);
+        private static readonly Color ColorActividad = Color.FromArgb(204, 236, 204);
+        private static readonly Color ColorFalta = Color.FromArgb(255, 160, 160);
+        private static readonly Color ColorJustificada = Color.FromArgb(255, 236, 150);
+        private static readonly Color ColorPorConfirmar = Color.FromArgb(255, 180, 60);
+
+        private readonly Panel[,] celdas = new Panel[6, 15];
+        private readonly Label[,] etiquetas = new Label[6, 15];
+        private int rpeProfesor;
+        private DateTime lunesSemana;
+        /// <summary>Schedule rows (classes and activities) by id; the id of the row in each cell, 0 where none.</summary>
+        private readonly Dictionary<int, DataRow> horarios = new Dictionary<int, DataRow>();
+        private readonly int[,] horarioDeCelda = new int[6, 15];
+        /// <summary>The week's recorded absences by schedule row.</summary>
+        private readonly Dictionary<int, DataRow> inasistencias = new Dictionary<int, DataRow>();
+        /// <summary>Pending marks: absence type by schedule row, and justification by recorded absence.</summary>
+        private readonly Dictionary<int, string> faltasPorConfirmar = new Dictionary<int, string>();
+        private readonly Dictionary<int, int> justificacionesPorConfirmar = new Dictionary<int, int>();
+        private bool justificando;
+
+        private bool HayMarcasPendientes => faltasPorConfirmar.Count + justificacionesPorConfirmar.Count > 0;
+
+        private void buttonBuscaProfesor_Click(object sender, EventArgs e)
+        {
+            BuscaProfesor();
+        }
+
+        private void linkLabelBuscaProfesor_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            BuscaProfesor();
+        }
+
+        private void BuscaProfesor()
+        {
+            using (FormBuscaProfesores busqueda = new FormBuscaProfesores())
+            {
+                if (busqueda.ShowDialog(this) != DialogResult.OK)
+                    return;
+                rpeProfesor = busqueda.RPE;
+                textBoxProfesor.Text = busqueda.RPE + "   " + busqueda.Nombre;
+            }
+            fotografiaTableAdapter.Fill(escolarDataSet.Fotografia, rpeProfesor);
+            pictureBoxPROFESOR.Image = escolarDataSet.Fotografia.Rows.Count == 0 ? pictureBoxSIN_FOTO.Image
+                : Image.FromStream(new MemoryStream((byte[])escolarDataSet.Fotografia.Rows[0]["foto"]));
+            buttonBuscaProfesor.Visible = false;
+            panelModo.Visible = true;
+            timerCargando.Start();
+        }
+
+        private void timerCargando_Tick(object sender, EventArgs e)
+        {
+            timerCargando.Stop();
+            CargaSemana();
+        }
+
+        /// <summary>Loads the Monday..Saturday week that holds the Captura date; pending marks are dropped.</summary>
+        private void CargaSemana()
+        {
+            DateTime fecha = dateTimePickerFechaReferenciaCaptura.Value.Date;
+            lunesSemana = fecha.AddDays(-(((int)fecha.DayOfWeek + 6) % 7));
+            diasReferenciaDelHorarioDondeOcurrioLaFalta_MatTableAdapter.Fill(escolarDataSet.DiasReferenciaDelHorarioDondeOcurrioLaFalta_Mat, cicloActual, rpeProfesor);
+            diasReferenciaDelHorarioDondeOcurrioLaFalta_ActTableAdapter.Fill(escolarDataSet.DiasReferenciaDelHorarioDondeOcurrioLaFalta_Act, cicloActual, rpeProfesor);
+            profesores_InasistenciasTableAdapter.Fill(escolarDataSet.Profesores_Inasistencias, rpeProfesor, lunesSemana, lunesSemana.AddDays(5));
+
+            horarios.Clear();
+            Array.Clear(horarioDeCelda, 0, horarioDeCelda.Length);
+            foreach (DataRow horario in escolarDataSet.DiasReferenciaDelHorarioDondeOcurrioLaFalta_Mat.Rows.Cast<DataRow>()
+                .Concat(escolarDataSet.DiasReferenciaDelHorarioDondeOcurrioLaFalta_Act.Rows.Cast<DataRow>()))
+            {
+                horarios[(int)horario["id"]] = horario;
+                for (int hora = (int)horario["hora_inicio"]; hora < (int)horario["hora_fin"]; hora++)
+                    if (hora >= 7 && hora < 22)
+                        horarioDeCelda[(int)horario["dia"] - 1, hora - 7] = (int)horario["id"];
+            }
+            inasistencias.Clear();
+            foreach (DataRow inasistencia in escolarDataSet.Profesores_Inasistencias.Rows)
+                inasistencias[(int)inasistencia["horario"]] = inasistencia;
+            faltasPorConfirmar.Clear();
+            justificacionesPorConfirmar.Clear();
+            PintaCeldas();
+        }
+
+        private static string NombreDeTipo(string tipo)
+        {
+            return tipo == "E" ? "ENTRADA" : tipo == "S" ? "SALIDA" : "ENTRADA / SALIDA";
+        }
+
+        /// <summary>Shows each cell's schedule row, its absence and any pending mark, and the confirmation panel while marks are pending.</summary>
+        private void PintaCeldas()
+        {
+            for (int dia = 0; dia < 6; dia++)
+                for (int hora = 0; hora < 15; hora++)
+                {
+                    int id = horarioDeCelda[dia, hora];
+                    string texto = " ";
+                    Color color = Color.White;
+                    DataRow horario, inasistencia;
+                    string tipo;
+                    if (horarios.TryGetValue(id, out horario))
+                    {
+                        bool actividad = horario.Table == escolarDataSet.DiasReferenciaDelHorarioDondeOcurrioLaFalta_Act;
+                        texto = horario["materia"] + "\n" + horario["grupo"] + "   " + horario["salon"];
+                        color = actividad ? ColorActividad : ColorClase;
+                        if (inasistencias.TryGetValue(id, out inasistencia))
+                        {
+                            bool justificada = inasistencia["justificacion"] != DBNull.Value;
+                            texto += "\nFALTA " + NombreDeTipo((string)inasistencia["tipo"])
+                                + (justificada ? "\n" + inasistencia["justificacion_descripcion"] : "");
+                            color = justificada ? ColorJustificada : ColorFalta;
+                            if (justificacionesPorConfirmar.ContainsKey((int)inasistencia["id"]))
+                            {
+                                texto += "\nPOR JUSTIFICAR";
+                                color = ColorPorConfirmar;
+                            }
+                        }
+                        else if (faltasPorConfirmar.TryGetValue(id, out tipo))
+                        {
+                            texto += "\nFALTA " + NombreDeTipo(tipo) + " POR CONFIRMAR";
+                            color = ColorPorConfirmar;
+                        }
+                    }
+                    celdas[dia, hora].BackColor = color;
+                    etiquetas[dia, hora].Text = texto;
+                }
+            panelConfirmacion.Visible = HayMarcasPendientes;
+            timerRemarcaAviso.Enabled = HayMarcasPendientes;
+            labelAvisoRenglon1.ForeColor = labelAvisoRenglon2.ForeColor = Color.Black;
+        }
+
+        private void Celda_MouseClick(int dia, int hora)
+        {
+            if (horarioDeCelda[dia, hora] != 0)
+                MarcaHorario(horarioDeCelda[dia, hora], true);
+            PintaCeldas();
+        }
+
+        private void MarcaDia(int dia)
+        {
+            foreach (DataRow horario in horarios.Values.Where(h => (int)h["dia"] == dia + 1).ToList())
+                if (!MarcaHorario((int)horario["id"], false))
+                    break;
+            PintaCeldas();
+        }
+
+        /// <summary>
+        /// Capturing, marks a schedule row without an absence as pending in the chosen type; justifying, marks its
+        /// recorded unjustified absence with the chosen justification. A repeated click unmarks. False when refused.
+        /// </summary>
+        private bool MarcaHorario(int id, bool alternar)
+        {
+            DataRow inasistencia;
+            bool registrada = inasistencias.TryGetValue(id, out inasistencia);
+            if (!justificando)
+            {
+                if (registrada)
+                    return true;
+                if (alternar && faltasPorConfirmar.Remove(id))
+                    return true;
+                faltasPorConfirmar[id] = radioButtonFALTA_ENTRADA.Checked ? "E" : radioButtonFALTA_SALIDA.Checked ? "S" : "ES";
+                return true;
+            }
+            if (!registrada || inasistencia["justificacion"] != DBNull.Value)
+                return true;
+            if (alternar && justificacionesPorConfirmar.Remove((int)inasistencia["id"]))
+                return true;
+            if (comboBoxJustificaciones.SelectedIndex < 0)
+            {
+                MessageBox.Show("Elige primero la justificación.", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return false;
+            }
+            justificacionesPorConfirmar[(int)inasistencia["id"]] = (int)comboBoxJustificaciones.SelectedValue;
+            return true;
+        }
+
+        private void buttonTIPO_FUNCIONALIDAD_CAP_Click(object sender, EventArgs e)
+        {
+            justificando = true;
+            panelJUSTIFICANDO_FALTAS.BringToFront();
+        }
+
+        private void buttonTIPO_FUNCIONALIDAD_JUS_Click(object sender, EventArgs e)
+        {
+            justificando = false;
+            panelCAPTURANDO_FALTAS.BringToFront();
+        }
+
+        private void buttonConfirmar_Click(object sender, EventArgs e)
+        {
+            foreach (KeyValuePair<int, string> falta in faltasPorConfirmar)
+                inasistenciasTableAdapter.Insert(falta.Key, lunesSemana.AddDays((int)horarios[falta.Key]["dia"] - 1), falta.Value);
+            foreach (KeyValuePair<int, int> justificacion in justificacionesPorConfirmar)
+                inasistenciasTableAdapter.ActualizaJustificacion(justificacion.Value, justificacion.Key);
+            CargaSemana();
+        }
+
+        private void buttonCancelar_Click(object sender, EventArgs e)
+        {
+            faltasPorConfirmar.Clear();
+            justificacionesPorConfirmar.Clear();
+            PintaCeldas();
+        }
+
+        private void timerRemarcaAviso_Tick(object sender, EventArgs e)
+        {
+            labelAvisoRenglon1.ForeColor = labelAvisoRenglon2.ForeColor =
+                labelAvisoRenglon1.ForeColor == Color.Black ? Color.White : Color.Black;
+        }
+
+        private void tabControlListasAsistenciasProfesores_Selecting(object sender, TabControlCancelEventArgs e)
+        {
+            e.Cancel = HayMarcasPendientes;
+        }
+
+        private void FormListasAsistenciaProfesores_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            e.Cancel = HayMarcasPendientes && MessageBox.Show("Hay cambios sin confirmar. ¿Cerrar sin guardarlos?", Text,
+                MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No;
+        }
+
+        private void dateTimePickerFechaReferenciaCaptura_CloseUp(object sender, EventArgs e)
+        {
+            MuestraFecha(dateTimePickerFechaReferenciaCaptura, textBoxFechaReferenciaCaptura);
+        }
+
+        private void dateTimePickerFechaReferenciaCaptura_ValueChanged(object sender, EventArgs e)
+        {
+            MuestraFecha(dateTimePickerFechaReferenciaCaptura, textBoxFechaReferenciaCaptura);
+            if (rpeProfesor != 0)
+                CargaSemana();
+        }
+
+        // Tab Reportes: the fortnight's unjustified absences, as a table, a CSV file and a printed review.
+
+        private DateTime finQuincena;
+
+        private void buttonVerReporteInasistencias_Click(object sender, EventArgs e)
+        {
+            DateTime fecha = dateTimePickerFechaReferenciaReportes.Value.Date;
+            DateTime inicio = new DateTime(fecha.Year, fecha.Month, fecha.Day <= 15 ? 1 : 16);
+            finQuincena = fecha.Day <= 15 ? inicio.AddDays(14) : new DateTime(fecha.Year, fecha.Month, DateTime.DaysInMonth(fecha.Year, fecha.Month));
+            datosBase_EnvioInasistenciasTableAdapter.Fill(escolarDataSet.DatosBase_EnvioInasistencias, inicio, finQuincena);
+            dataGridViewTablaFaltas.Rows.Clear();
+            foreach (DataRow renglon in escolarDataSet.DatosBase_EnvioInasistencias.Rows)
+                dataGridViewTablaFaltas.Rows.Add(renglon.ItemArray);
+            buttonGenerarArchivoExcel.Visible = true;
+            buttonRevisionImpresa.Visible = true;
+            buttonAtencion.Visible = finQuincena > fechaServidor;
+        }
+
+        private void buttonAtencion_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show("La quincena que termina el " + finQuincena.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture)
+                + " aún no ha concluido: pueden registrarse más inasistencias en ella.", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        }
+
+        private void OcultaBotonesReporte()
+        {
+            buttonGenerarArchivoExcel.Visible = false;
+            buttonRevisionImpresa.Visible = false;
+            buttonAtencion.Visible = false;
+        }
+
+        private void dateTimePickerFechaReferenciaReportes_DropDown(object sender, EventArgs e)
+        {
+            OcultaBotonesReporte();
+        }
+
+        private void dateTimePickerFechaReferenciaReportes_CloseUp(object sender, EventArgs e)
+        {
+            MuestraFecha(dateTimePickerFechaReferenciaReportes, textBoxFechaReferenciaReportes);
+            OcultaBotonesReporte();
+        }
+
+        private void dateTimePickerFechaReferenciaReportes_ValueChanged(object sender, EventArgs e)
+        {
+            MuestraFecha(dateTimePickerFechaReferenciaReportes, textBoxFechaReferenciaReportes);
+            OcultaBotonesReporte();
+        }
+
+        /// <summary>Writes the shown rows, header first, as a CSV file (UTF-8, every value quoted) that Excel opens.</summary>
+        private void buttonGenerarArchivoExcel_Click(object sender, EventArgs e)
+        {
+            using (SaveFileDialog dialogo = new SaveFileDialog { Filter = "Archivo CSV de Excel (*.csv)|*.csv", FileName = "Inasistencias.csv" })
+            {
+                if (dialogo.ShowDialog(this) != DialogResult.OK)
+                    return;
+                StringBuilder csv = new StringBuilder();
+                csv.AppendLine(string.Join(",", dataGridViewTablaFaltas.Columns.Cast<DataGridViewColumn>().Select(c => ValorCsv(c.HeaderText))));
+                foreach (DataGridViewRow renglon in dataGridViewTablaFaltas.Rows)
+                    csv.AppendLine(string.Join(",", renglon.Cells.Cast<DataGridViewCell>().Select(c => ValorCsv(Convert.ToString(c.Value, CultureInfo.InvariantCulture)))));
+                File.WriteAllText(dialogo.FileName, csv.ToString(), Encoding.UTF8);
+            }
+        }
+
+        private static string ValorCsv(string valor)
+        {
+            return "\"" + valor.Replace("\"", "\"\"") + "\"";
+        }
+
+        private void buttonRevisionImpresa_Click(object sender, EventArgs e)
+        {
+            panelRevisionPrevia.Visible = true;
+            reportViewerRevisionPrevia.RefreshReport();
+        }
+
+        private void buttonCerrarRevision_Click(object sender, EventArgs e)
+        {
+            panelRevisionPrevia.Visible = false;
+        }
+
+        // Day headers mark every schedule row of their day; their read-only textboxes pass the focus on.
+
+        private void panelLunes_Click(object sender, EventArgs e)
+        {
+            MarcaDia(0);
+        }
+
+        private void textBoxLunes_Click(object sender, EventArgs e)
+        {
+            MarcaDia(0);
+        }
+
+        private void textBoxLunes_Enter(object sender, EventArgs e)
+        {
+            ActiveControl = null;
+        }
+
+        private void panelMartes_Click(object sender, EventArgs e)
+        {
+            MarcaDia(1);
+        }
+
+        private void textBoxMartes_Click(object sender, EventArgs e)
+        {
+            MarcaDia(1);
+        }
+
+        private void textBoxMartes_Enter(object sender, EventArgs e)
+        {
+            ActiveControl = null;
+        }
+
+        private void panelMiercoles_Click(object sender, EventArgs e)
+        {
+            MarcaDia(2);
+        }
+
+        private void textBoxMiercoles_Click(object sender, EventArgs e)
+        {
+            MarcaDia(2);
+        }
+
+        private void textBoxMiercoles_Enter(object sender, EventArgs e)
+        {
+            ActiveControl = null;
+        }
+
+        private void panelJueves_Click(object sender, EventArgs e)
+        {
+            MarcaDia(3);
+        }
+
+        private void textBoxJueves_Click(object sender, EventArgs e)
+        {
+            MarcaDia(3);
+        }
+
+        private void textBoxJueves_Enter(object sender, EventArgs e)
+        {
+            ActiveControl = null;
+        }
+
+        private void panelViernes_Click(object sender, EventArgs e)
+        {
+            MarcaDia(4);
+        }
+
+        private void textBoxViernes_Click(object sender, EventArgs e)
+        {
+            MarcaDia(4);
+        }
+
+        private void textBoxViernes_Enter(object sender, EventArgs e)
+        {
+            ActiveControl = null;
+        }
+
+        private void panelSabado_Click(object sender, EventArgs e)
+        {
+            MarcaDia(5);
+        }
+
+        private void textBoxSabado_Click(object sender, EventArgs e)
+        {
+            MarcaDia(5);
+        }
+
+        private void textBoxSabado_Enter(object sender, EventArgs e)
+        {
+            ActiveControl = null;
+        }
+
+        // Each grid cell's panel and label hand their day and hour to Celda_MouseClick.
+
+        private void panelCelda_00_00_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(0, 0); }
+        private void labelCelda_00_00_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(0, 0); }
+        private void panelCelda_00_01_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(0, 1); }
+        private void labelCelda_00_01_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(0, 1); }
+        private void panelCelda_00_02_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(0, 2); }
+        private void labelCelda_00_02_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(0, 2); }
+        private void panelCelda_00_03_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(0, 3); }
+        private void labelCelda_00_03_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(0, 3); }
+        private void panelCelda_00_04_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(0, 4); }
+        private void labelCelda_00_04_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(0, 4); }
+        private void panelCelda_00_05_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(0, 5); }
+        private void labelCelda_00_05_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(0, 5); }
+        private void panelCelda_00_06_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(0, 6); }
+        private void labelCelda_00_06_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(0, 6); }
+        private void panelCelda_00_07_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(0, 7); }
+        private void labelCelda_00_07_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(0, 7); }
+        private void panelCelda_00_08_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(0, 8); }
+        private void labelCelda_00_08_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(0, 8); }
+        private void panelCelda_00_09_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(0, 9); }
+        private void labelCelda_00_09_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(0, 9); }
+        private void panelCelda_00_10_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(0, 10); }
+        private void labelCelda_00_10_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(0, 10); }
+        private void panelCelda_00_11_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(0, 11); }
+        private void labelCelda_00_11_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(0, 11); }
+        private void panelCelda_00_12_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(0, 12); }
+        private void labelCelda_00_12_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(0, 12); }
+        private void panelCelda_00_13_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(0, 13); }
+        private void labelCelda_00_13_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(0, 13); }
+        private void panelCelda_00_14_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(0, 14); }
+        private void labelCelda_00_14_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(0, 14); }
+        private void panelCelda_01_00_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(1, 0); }
+        private void labelCelda_01_00_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(1, 0); }
+        private void panelCelda_01_01_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(1, 1); }
+        private void labelCelda_01_01_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(1, 1); }
+        private void panelCelda_01_02_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(1, 2); }
+        private void labelCelda_01_02_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(1, 2); }
+        private void panelCelda_01_03_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(1, 3); }
+        private void labelCelda_01_03_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(1, 3); }
+        private void panelCelda_01_04_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(1, 4); }
+        private void labelCelda_01_04_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(1, 4); }
+        private void panelCelda_01_05_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(1, 5); }
+        private void labelCelda_01_05_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(1, 5); }
+        private void panelCelda_01_06_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(1, 6); }
+        private void labelCelda_01_06_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(1, 6); }
+        private void panelCelda_01_07_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(1, 7); }
+        private void labelCelda_01_07_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(1, 7); }
+        private void panelCelda_01_08_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(1, 8); }
+        private void labelCelda_01_08_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(1, 8); }
+        private void panelCelda_01_09_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(1, 9); }
+        private void labelCelda_01_09_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(1, 9); }
+        private void panelCelda_01_10_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(1, 10); }
+        private void labelCelda_01_10_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(1, 10); }
+        private void panelCelda_01_11_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(1, 11); }
+        private void labelCelda_01_11_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(1, 11); }
+        private void panelCelda_01_12_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(1, 12); }
+        private void labelCelda_01_12_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(1, 12); }
+        private void panelCelda_01_13_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(1, 13); }
+        private void labelCelda_01_13_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(1, 13); }
+        private void panelCelda_01_14_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(1, 14); }
+        private void labelCelda_01_14_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(1, 14); }
+        private void panelCelda_02_00_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(2, 0); }
+        private void labelCelda_02_00_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(2, 0); }
+        private void panelCelda_02_01_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(2, 1); }
+        private void labelCelda_02_01_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(2, 1); }
+        private void panelCelda_02_02_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(2, 2); }
+        private void labelCelda_02_02_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(2, 2); }
+        private void panelCelda_02_03_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(2, 3); }
+        private void labelCelda_02_03_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(2, 3); }
+        private void panelCelda_02_04_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(2, 4); }
+        private void labelCelda_02_04_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(2, 4); }
+        private void panelCelda_02_05_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(2, 5); }
+        private void labelCelda_02_05_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(2, 5); }
+        private void panelCelda_02_06_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(2, 6); }
+        private void labelCelda_02_06_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(2, 6); }
+        private void panelCelda_02_07_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(2, 7); }
+        private void labelCelda_02_07_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(2, 7); }
+        private void panelCelda_02_08_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(2, 8); }
+        private void labelCelda_02_08_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(2, 8); }
+        private void panelCelda_02_09_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(2, 9); }
+        private void labelCelda_02_09_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(2, 9); }
+        private void panelCelda_02_10_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(2, 10); }
+        private void labelCelda_02_10_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(2, 10); }
+        private void panelCelda_02_11_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(2, 11); }
+        private void labelCelda_02_11_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(2, 11); }
+        private void panelCelda_02_12_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(2, 12); }
+        private void labelCelda_02_12_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(2, 12); }
+        private void panelCelda_02_13_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(2, 13); }
+        private void labelCelda_02_13_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(2, 13); }
+        private void panelCelda_02_14_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(2, 14); }
+        private void labelCelda_02_14_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(2, 14); }
+        private void panelCelda_03_00_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(3, 0); }
+        private void labelCelda_03_00_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(3, 0); }
+        private void panelCelda_03_01_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(3, 1); }
+        private void labelCelda_03_01_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(3, 1); }
+        private void panelCelda_03_02_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(3, 2); }
+        private void labelCelda_03_02_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(3, 2); }
+        private void panelCelda_03_03_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(3, 3); }
+        private void labelCelda_03_03_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(3, 3); }
+        private void panelCelda_03_04_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(3, 4); }
+        private void labelCelda_03_04_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(3, 4); }
+        private void panelCelda_03_05_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(3, 5); }
+        private void labelCelda_03_05_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(3, 5); }
+        private void panelCelda_03_06_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(3, 6); }
+        private void labelCelda_03_06_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(3, 6); }
+        private void panelCelda_03_07_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(3, 7); }
+        private void labelCelda_03_07_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(3, 7); }
+        private void panelCelda_03_08_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(3, 8); }
+        private void labelCelda_03_08_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(3, 8); }
+        private void panelCelda_03_09_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(3, 9); }
+        private void labelCelda_03_09_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(3, 9); }
+        private void panelCelda_03_10_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(3, 10); }
+        private void labelCelda_03_10_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(3, 10); }
+        private void panelCelda_03_11_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(3, 11); }
+        private void labelCelda_03_11_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(3, 11); }
+        private void panelCelda_03_12_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(3, 12); }
+        private void labelCelda_03_12_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(3, 12); }
+        private void panelCelda_03_13_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(3, 13); }
+        private void labelCelda_03_13_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(3, 13); }
+        private void panelCelda_03_14_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(3, 14); }
+        private void labelCelda_03_14_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(3, 14); }
+        private void panelCelda_04_00_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(4, 0); }
+        private void labelCelda_04_00_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(4, 0); }
+        private void panelCelda_04_01_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(4, 1); }
+        private void labelCelda_04_01_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(4, 1); }
+        private void panelCelda_04_02_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(4, 2); }
+        private void labelCelda_04_02_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(4, 2); }
+        private void panelCelda_04_03_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(4, 3); }
+        private void labelCelda_04_03_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(4, 3); }
+        private void panelCelda_04_04_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(4, 4); }
+        private void labelCelda_04_04_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(4, 4); }
+        private void panelCelda_04_05_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(4, 5); }
+        private void labelCelda_04_05_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(4, 5); }
+        private void panelCelda_04_06_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(4, 6); }
+        private void labelCelda_04_06_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(4, 6); }
+        private void panelCelda_04_07_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(4, 7); }
+        private void labelCelda_04_07_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(4, 7); }
+        private void panelCelda_04_08_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(4, 8); }
+        private void labelCelda_04_08_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(4, 8); }
+        private void panelCelda_04_09_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(4, 9); }
+        private void labelCelda_04_09_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(4, 9); }
+        private void panelCelda_04_10_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(4, 10); }
+        private void labelCelda_04_10_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(4, 10); }
+        private void panelCelda_04_11_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(4, 11); }
+        private void labelCelda_04_11_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(4, 11); }
+        private void panelCelda_04_12_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(4, 12); }
+        private void labelCelda_04_12_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(4, 12); }
+        private void panelCelda_04_13_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(4, 13); }
+        private void labelCelda_04_13_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(4, 13); }
+        private void panelCelda_04_14_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(4, 14); }
+        private void labelCelda_04_14_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(4, 14); }
+        private void panelCelda_05_00_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(5, 0); }
+        private void labelCelda_05_00_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(5, 0); }
+        private void panelCelda_05_01_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(5, 1); }
+        private void labelCelda_05_01_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(5, 1); }
+        private void panelCelda_05_02_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(5, 2); }
+        private void labelCelda_05_02_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(5, 2); }
+        private void panelCelda_05_03_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(5, 3); }
+        private void labelCelda_05_03_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(5, 3); }
+        private void panelCelda_05_04_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(5, 4); }
+        private void labelCelda_05_04_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(5, 4); }
+        private void panelCelda_05_05_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(5, 5); }
+        private void labelCelda_05_05_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(5, 5); }
+        private void panelCelda_05_06_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(5, 6); }
+        private void labelCelda_05_06_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(5, 6); }
+        private void panelCelda_05_07_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(5, 7); }
+        private void labelCelda_05_07_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(5, 7); }
+        private void panelCelda_05_08_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(5, 8); }
+        private void labelCelda_05_08_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(5, 8); }
+        private void panelCelda_05_09_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(5, 9); }
+        private void labelCelda_05_09_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(5, 9); }
+        private void panelCelda_05_10_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(5, 10); }
+        private void labelCelda_05_10_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(5, 10); }
+        private void panelCelda_05_11_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(5, 11); }
+        private void labelCelda_05_11_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(5, 11); }
+        private void panelCelda_05_12_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(5, 12); }
+        private void labelCelda_05_12_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(5, 12); }
+        private void panelCelda_05_13_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(5, 13); }
+        private void labelCelda_05_13_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(5, 13); }
+        private void panelCelda_05_14_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(5, 14); }
+        private void labelCelda_05_14_MouseClick(object sender, MouseEventArgs e) { Celda_MouseClick(5, 14); }
     }
 }

@@ -1,6 +1,12 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.Common;
 using System.Drawing;
+using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
+using Microsoft.Reporting.WinForms;
 
 namespace ListasAsistenciaProfesores
 {
@@ -964,6 +970,290 @@ namespace ListasAsistenciaProfesores
             labelCelda_03_12.Name = "labelCelda_03_12";
             labelCelda_03_12.Size = new Size(9, 13);
             labelCelda_03_12.TabIndex = 0;
+        }
+
+        /// <summary>The server's date, the current cycle and the faculty, as the start loads them.</summary>
+        private DateTime fechaServidor;
+        private string cicloActual;
+        private string descripcionCiclo = "";
+        private string nombreFacultad = "";
+
+        public FormListasAsistenciaProfesores()
+        {
+            InitializeComponent();
+            for (int dia = 0; dia < 6; dia++)
+                for (int hora = 0; hora < 15; hora++)
+                {
+                    string celda = dia.ToString("00") + "_" + hora.ToString("00");
+                    celdas[dia, hora] = (Panel)tabPage2.Controls["panelCelda_" + celda];
+                    etiquetas[dia, hora] = (Label)celdas[dia, hora].Controls["labelCelda_" + celda];
+                }
+        }
+
+        private void FormListasAsistenciaProfesores_Load(object sender, EventArgs e)
+        {
+            pictureBoxEspera.Visible = false;
+            timerCargaYConfigura.Start();
+        }
+
+        private void timerCargaYConfigura_Tick(object sender, EventArgs e)
+        {
+            timerCargaYConfigura.Stop();
+            try
+            {
+                fechaActualTableAdapter.Fill(escolarDataSet.FechaActual);
+                fechaServidor = (DateTime)escolarDataSet.FechaActual.Rows[0]["fecha"];
+                ciclosEscolaresTableAdapter.Fill(escolarDataSet.CiclosEscolares, fechaServidor);
+                facultadTableAdapter.Fill(escolarDataSet.Facultad);
+                justificacionesInasistenciasProfesoresTableAdapter.Fill(escolarDataSet.JustificacionesInasistenciasProfesores);
+                edificiosTableAdapter.Fill(escolarDataSet.Edificios);
+            }
+            catch (DbException ex)
+            {
+                MessageBox.Show("No fue posible conectarse con la base de datos escolar:\n" + ex.Message,
+                    Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            if (escolarDataSet.CiclosEscolares.Rows.Count > 0)
+            {
+                cicloActual = (string)escolarDataSet.CiclosEscolares.Rows[0]["ciclo"];
+                descripcionCiclo = (string)escolarDataSet.CiclosEscolares.Rows[0]["descripcion"];
+            }
+            if (escolarDataSet.Facultad.Rows.Count > 0)
+                nombreFacultad = (string)escolarDataSet.Facultad.Rows[0]["nombre"];
+
+            comboBoxJustificaciones.DisplayMember = "descripcion";
+            comboBoxJustificaciones.ValueMember = "id";
+            comboBoxJustificaciones.DataSource = justificacionesInasistenciasProfesoresBindingSource;
+            comboBoxJustificaciones.SelectedIndex = -1;
+
+            dateTimePickerFecha.Value = fechaServidor;
+            dateTimePickerFechaReferenciaCaptura.Value = fechaServidor;
+            dateTimePickerFechaReferenciaReportes.Value = fechaServidor;
+            MuestraFecha(dateTimePickerFecha, textBoxFecha);
+            MuestraFecha(dateTimePickerFechaReferenciaCaptura, textBoxFechaReferenciaCaptura);
+            MuestraFecha(dateTimePickerFechaReferenciaReportes, textBoxFechaReferenciaReportes);
+
+            comboBoxModalidad.SelectedIndex = 0;
+            comboBoxModImpresion.SelectedIndex = 0;
+            comboBoxTipo.SelectedIndex = 0;
+            comboBoxHoraInicio.SelectedIndex = 0;
+            panelControles.Enabled = true;
+        }
+
+        // Date boxes: the textbox over each picker shows its date as dd/MM/yyyy and sets it once the text is a date.
+
+        private static void MuestraFecha(DateTimePicker selector, TextBox texto)
+        {
+            texto.Text = selector.Value.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
+        }
+
+        private static void FijaFecha(TextBox texto, DateTimePicker selector)
+        {
+            DateTime fecha;
+            if (DateTime.TryParseExact(texto.Text, "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out fecha)
+                && fecha >= selector.MinDate && fecha <= selector.MaxDate)
+                selector.Value = fecha;
+        }
+
+        private static void AceptaCaracterDeFecha(KeyPressEventArgs e)
+        {
+            e.Handled = !char.IsDigit(e.KeyChar) && e.KeyChar != '/' && e.KeyChar != '\b';
+        }
+
+        private void textBoxFecha_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            AceptaCaracterDeFecha(e);
+        }
+
+        private void textBoxFecha_TextChanged(object sender, EventArgs e)
+        {
+            FijaFecha(textBoxFecha, dateTimePickerFecha);
+        }
+
+        private void dateTimePickerFecha_CloseUp(object sender, EventArgs e)
+        {
+            MuestraFecha(dateTimePickerFecha, textBoxFecha);
+        }
+
+        private void dateTimePickerFecha_ValueChanged(object sender, EventArgs e)
+        {
+            MuestraFecha(dateTimePickerFecha, textBoxFecha);
+        }
+
+        private void textBoxFechaReferenciaCaptura_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            AceptaCaracterDeFecha(e);
+        }
+
+        private void textBoxFechaReferenciaCaptura_TextChanged(object sender, EventArgs e)
+        {
+            FijaFecha(textBoxFechaReferenciaCaptura, dateTimePickerFechaReferenciaCaptura);
+        }
+
+        private void textBoxFechaReferenciaReportes_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            AceptaCaracterDeFecha(e);
+        }
+
+        private void textBoxFechaReferenciaReportes_TextChanged(object sender, EventArgs e)
+        {
+            FijaFecha(textBoxFechaReferenciaReportes, dateTimePickerFechaReferenciaReportes);
+        }
+
+        // Combos under read-only textboxes: the textbox shows the choice.
+
+        private static void MuestraSeleccion(ComboBox combo, TextBox texto)
+        {
+            texto.Text = combo.SelectedIndex < 0 ? "" : combo.GetItemText(combo.SelectedItem);
+        }
+
+        private static int HoraElegida(ComboBox combo)
+        {
+            return int.Parse(((string)combo.SelectedItem).Substring(0, 2), CultureInfo.InvariantCulture);
+        }
+
+        private void comboBoxModalidad_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            MuestraSeleccion(comboBoxModalidad, textBoxModalidad);
+        }
+
+        private void comboBoxModImpresion_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            MuestraSeleccion(comboBoxModImpresion, textBoxModImpresion);
+        }
+
+        private void comboBoxTipo_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            MuestraSeleccion(comboBoxTipo, textBoxTipo);
+        }
+
+        /// <summary>Hora Final offers the hours after Hora Inicial up to 22:00, keeping its choice while it is offered.</summary>
+        private void comboBoxHoraInicio_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            MuestraSeleccion(comboBoxHoraInicio, textBoxHoraInicio);
+            string horaFinal = Convert.ToString(comboBoxHoraFinal.SelectedItem);
+            comboBoxHoraFinal.Items.Clear();
+            if (comboBoxHoraInicio.SelectedIndex < 0)
+                return;
+            for (int hora = HoraElegida(comboBoxHoraInicio) + 1; hora <= 22; hora++)
+                comboBoxHoraFinal.Items.Add(hora.ToString("00") + ":00 hrs.");
+            if (comboBoxHoraFinal.Items.Count > 0)
+                comboBoxHoraFinal.SelectedIndex = Math.Max(0, comboBoxHoraFinal.Items.IndexOf(horaFinal));
+        }
+
+        private void comboBoxHoraFinal_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            MuestraSeleccion(comboBoxHoraFinal, textBoxHoraFinal);
+        }
+
+        private void comboBoxJustificaciones_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            MuestraSeleccion(comboBoxJustificaciones, textBoxJustificaciones);
+        }
+
+        private void textBoxJustificaciones_Enter(object sender, EventArgs e)
+        {
+            comboBoxJustificaciones.Focus();
+            comboBoxJustificaciones.DroppedDown = true;
+        }
+
+        private void textBoxProfesor_Enter(object sender, EventArgs e)
+        {
+            ActiveControl = null;
+        }
+
+        // Tab Impresión: "Ver Lista".
+
+        private void buttonGeneraLista_Click(object sender, EventArgs e)
+        {
+            if (comboBoxModalidad.SelectedIndex < 0 || comboBoxModImpresion.SelectedIndex < 0 || comboBoxTipo.SelectedIndex < 0
+                || comboBoxHoraInicio.SelectedIndex < 0 || comboBoxHoraFinal.SelectedIndex < 0)
+            {
+                MessageBox.Show("Elige la modalidad de firma, la modalidad de impresión, el tipo de listas y las horas inicial y final.",
+                    Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            reportViewerListasAsistenciaProfesores.Visible = false;
+            reportViewerListasAsistenciaProfesoresES.Visible = false;
+            pictureBoxEspera.Visible = true;
+            panelControles.Enabled = false;
+            timerIniciaGenerarLista.Start();
+        }
+
+        /// <summary>
+        /// Fills the list with the cycle's schedule rows on Fecha's weekday within the hours, then shapes it:
+        /// Por Jornada one row per professor, Por Edificio building and floor on each row, and the type of list.
+        /// </summary>
+        private void timerIniciaGenerarLista_Tick(object sender, EventArgs e)
+        {
+            timerIniciaGenerarLista.Stop();
+            DataTable lista = escolarDataSet.Impresion_ListasAsistenciaProfesores;
+            int dia = ((int)dateTimePickerFecha.Value.DayOfWeek + 6) % 7 + 1;
+            Impresion_ListasAsistenciaProfesoresTableAdapter.Fill(lista, cicloActual, dia,
+                HoraElegida(comboBoxHoraInicio), HoraElegida(comboBoxHoraFinal));
+
+            string orden = "hora_inicio, nombre";
+            if (comboBoxModalidad.SelectedIndex == 0)
+            {
+                orden = "nombre";
+                foreach (var jornada in lista.Rows.Cast<DataRow>().GroupBy(r => (int)r["rpe"]).ToList())
+                {
+                    DataRow primera = jornada.First();
+                    primera["hora_fin"] = jornada.Max(r => (int)r["hora_fin"]);
+                    primera["materia"] = "";
+                    primera["grupo"] = "";
+                    foreach (DataRow otra in jornada.Skip(1))
+                        lista.Rows.Remove(otra);
+                }
+            }
+            else if (comboBoxModalidad.SelectedIndex == 2)
+                orden = "salon, hora_inicio";
+
+            if (comboBoxModImpresion.SelectedIndex == 1)
+            {
+                edificiosxPisoTableAdapter.Fill(escolarDataSet.EdificiosxPiso);
+                foreach (DataRow renglon in lista.Rows)
+                {
+                    DataRow salon = Busca(escolarDataSet.EdificiosxPiso, "salon", renglon["salon"]);
+                    if (salon == null)
+                        continue;
+                    DataRow edificio = Busca(escolarDataSet.Edificios, "edificio", salon["edificio"]);
+                    renglon["edificio"] = edificio == null ? salon["edificio"] : edificio["nombre"];
+                    renglon["piso"] = salon["piso"].ToString();
+                }
+                orden = "edificio, piso, " + orden;
+            }
+
+            foreach (DataRow renglon in lista.Rows)
+            {
+                renglon["horario"] = ((int)renglon["hora_inicio"]).ToString("00") + ":00 - " + ((int)renglon["hora_fin"]).ToString("00") + ":00";
+                renglon["tipo"] = comboBoxTipo.SelectedIndex == 2 ? "SALIDA" : comboBoxTipo.SelectedIndex == 3 ? "ENTRADA Y SALIDA" : "ENTRADA";
+            }
+            if (comboBoxTipo.SelectedIndex == 0)
+                foreach (DataRow renglon in lista.Rows.Cast<DataRow>().ToList())
+                {
+                    DataRow salida = lista.Rows.Add(renglon.ItemArray);
+                    salida["tipo"] = "SALIDA";
+                }
+            Impresion_ListasAsistenciaProfesoresBindingSource.Sort = "tipo, " + orden;
+            timerMuestraListas.Start();
+        }
+
+        private static DataRow Busca(DataTable tabla, string columna, object valor)
+        {
+            return tabla.Rows.Cast<DataRow>().FirstOrDefault(r => Equals(r[columna], valor));
+        }
+
+        private void timerMuestraListas_Tick(object sender, EventArgs e)
+        {
+            timerMuestraListas.Stop();
+            ReportViewer visor = comboBoxTipo.SelectedIndex == 3 ? reportViewerListasAsistenciaProfesoresES : reportViewerListasAsistenciaProfesores;
+            visor.LocalReport.SetParameters(new[] { new ReportParameter("FACULTAD", nombreFacultad), new ReportParameter("CICLO", descripcionCiclo) });
+            visor.RefreshReport();
+            pictureBoxEspera.Visible = false;
+            visor.Visible = true;
+            panelControles.Enabled = true;
         }
     }
 }
