@@ -1134,12 +1134,11 @@ namespace ListasAsistenciaProfesores
             MuestraSeleccion(comboBoxHoraInicio, textBoxHoraInicio);
             string horaFinal = Convert.ToString(comboBoxHoraFinal.SelectedItem);
             comboBoxHoraFinal.Items.Clear();
-            if (comboBoxHoraInicio.SelectedIndex < 0)
-                return;
-            for (int hora = HoraElegida(comboBoxHoraInicio) + 1; hora <= 22; hora++)
+            for (int hora = comboBoxHoraInicio.SelectedIndex < 0 ? 23 : HoraElegida(comboBoxHoraInicio) + 1; hora <= 22; hora++)
                 comboBoxHoraFinal.Items.Add(hora.ToString("00") + ":00 hrs.");
             if (comboBoxHoraFinal.Items.Count > 0)
                 comboBoxHoraFinal.SelectedIndex = Math.Max(0, comboBoxHoraFinal.Items.IndexOf(horaFinal));
+            MuestraSeleccion(comboBoxHoraFinal, textBoxHoraFinal);
         }
 
         private void comboBoxHoraFinal_SelectedIndexChanged(object sender, EventArgs e)
