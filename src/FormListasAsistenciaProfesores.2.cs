@@ -1372,7 +1372,7 @@ namespace ListasAsistenciaProfesores
         private void CargaSemana()
         {
             DateTime fecha = dateTimePickerFechaReferenciaCaptura.Value.Date;
-            lunesSemana = fecha.AddDays(-(((int)fecha.DayOfWeek + 6) % 7));
+            lunesSemana = fecha.AddDays(1 - DiaDeLaSemana(fecha));
             diasReferenciaDelHorarioDondeOcurrioLaFalta_MatTableAdapter.Fill(escolarDataSet.DiasReferenciaDelHorarioDondeOcurrioLaFalta_Mat, cicloActual, rpeProfesor);
             diasReferenciaDelHorarioDondeOcurrioLaFalta_ActTableAdapter.Fill(escolarDataSet.DiasReferenciaDelHorarioDondeOcurrioLaFalta_Act, cicloActual, rpeProfesor);
             profesores_InasistenciasTableAdapter.Fill(escolarDataSet.Profesores_Inasistencias, rpeProfesor, lunesSemana, lunesSemana.AddDays(5));

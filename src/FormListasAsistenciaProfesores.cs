@@ -1188,8 +1188,7 @@ namespace ListasAsistenciaProfesores
         {
             timerIniciaGenerarLista.Stop();
             DataTable lista = escolarDataSet.Impresion_ListasAsistenciaProfesores;
-            int dia = ((int)dateTimePickerFecha.Value.DayOfWeek + 6) % 7 + 1;
-            Impresion_ListasAsistenciaProfesoresTableAdapter.Fill(lista, cicloActual, dia,
+            Impresion_ListasAsistenciaProfesoresTableAdapter.Fill(lista, cicloActual, DiaDeLaSemana(dateTimePickerFecha.Value),
                 HoraElegida(comboBoxHoraInicio), HoraElegida(comboBoxHoraFinal));
 
             string orden = "hora_inicio, nombre";
@@ -1237,6 +1236,12 @@ namespace ListasAsistenciaProfesores
                 }
             Impresion_ListasAsistenciaProfesoresBindingSource.Sort = "tipo, " + orden;
             timerMuestraListas.Start();
+        }
+
+        /// <summary>The schedule's weekday number of a date: 1 Monday .. 6 Saturday, 7 Sunday.</summary>
+        private static int DiaDeLaSemana(DateTime fecha)
+        {
+            return ((int)fecha.DayOfWeek + 6) % 7 + 1;
         }
 
         private static DataRow Busca(DataTable tabla, string columna, object valor)
