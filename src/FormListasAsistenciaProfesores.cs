@@ -274,6 +274,7 @@ namespace ListasAsistenciaProfesores
             pictureBoxPROFESOR.TabIndex = 131;
             pictureBoxPROFESOR.TabStop = false;
             toolTip1.SetToolTip(pictureBoxPROFESOR, "Haz Click para buscar un Profesor");
+            pictureBoxPROFESOR.Click += new EventHandler(buttonBuscaProfesor_Click);
 
             label3.AutoSize = true;
             label3.Font = new Font("Calibri", 11.25F, FontStyle.Regular, GraphicsUnit.Point, 0);

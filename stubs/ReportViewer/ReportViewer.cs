@@ -1,8 +1,9 @@
 // STAND-IN: a plain replacement for Microsoft.Reporting.WinForms (the report viewer), which is not
 // served here. It holds only the members that the program calls. RefreshReport loads the embedded
 // .rdlc named by LocalReport.ReportEmbeddedResource, takes the data source whose name the .rdlc's
-// data set uses, and shows its rows in a grid in the field order the .rdlc declares, with the
-// parameter values that were set above them. No paging, no printing, no export.
+// data set uses, and shows its rows in a grid in the field order the .rdlc declares, each column as
+// wide as its widest value, with the parameter values that were set above them. No paging, no
+// printing, no export.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -64,8 +65,7 @@ namespace Microsoft.Reporting.WinForms
             Dock = DockStyle.Fill,
             ReadOnly = true,
             AllowUserToAddRows = false,
-            RowHeadersVisible = false,
-            AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells
+            RowHeadersVisible = false
         };
 
         public ReportViewer()
@@ -98,6 +98,10 @@ namespace Microsoft.Reporting.WinForms
                 PropertyDescriptorCollection propiedades = TypeDescriptor.GetProperties(renglon);
                 tabla.Rows.Add(campos.Select(c => propiedades[c]?.GetValue(renglon)).ToArray());
             }
+            // Each column as wide as its widest value or its header, whether or not the grid is shown yet.
+            foreach (DataGridViewColumn columna in tabla.Columns)
+                columna.Width = tabla.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[columna.Index].FormattedValue))
+                    .Append(columna.HeaderText).Max(texto => TextRenderer.MeasureText(texto, tabla.Font).Width) + 16;
         }
 
         private static IEnumerable Renglones(object valor)
