@@ -1219,7 +1219,7 @@ namespace ListasAsistenciaProfesores
                         continue;
                     DataRow edificio = Busca(escolarDataSet.Edificios, "edificio", salon["edificio"]);
                     renglon["edificio"] = edificio == null ? salon["edificio"] : edificio["nombre"];
-                    renglon["piso"] = salon["piso"].ToString();
+                    renglon["piso"] = salon["piso"];
                 }
                 orden = "edificio, piso, " + orden;
             }

@@ -123,7 +123,7 @@ namespace ListasAsistenciaProfesores.escolarDataSetTableAdapters
         /// </summary>
         public int Fill(DataTable tabla, string ciclo, int dia, int horaInicio, int horaFin) => Llena(tabla,
             "SELECT p.rpe, p.nombre, h.materia, h.grupo, h.salon, h.hora_inicio, h.hora_fin, " +
-            "CAST(NULL AS text) AS horario, CAST(NULL AS text) AS edificio, CAST(NULL AS text) AS piso, CAST(NULL AS text) AS tipo " +
+            "CAST(NULL AS text) AS horario, CAST(NULL AS text) AS edificio, CAST(NULL AS integer) AS piso, CAST(NULL AS text) AS tipo " +
             "FROM horarios h JOIN profesores p ON p.rpe = h.rpe " +
             "WHERE h.ciclo = @p0 AND h.dia = @p1 AND h.hora_inicio >= @p2 AND h.hora_inicio < @p3 " +
             "ORDER BY h.hora_inicio, p.nombre, h.salon", ciclo, dia, horaInicio, horaFin);

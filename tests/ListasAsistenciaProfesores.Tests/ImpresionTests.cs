@@ -73,10 +73,14 @@ namespace ListasAsistenciaProfesores.Tests
                 VerLista(v);
                 Assert.Equal(new[] { "A-101", "A-201", "B-001" }, v.Renglones(Visor).ConvertAll(r => r.Split('|')[7]));
 
+                // Floors sort as numbers: 10 comes after 2.
+                Datos.Ejecuta("INSERT INTO salones VALUES ('A-1001', 'A', 10)");
+                Datos.Ejecuta("INSERT INTO horarios (ciclo, rpe, tipo, materia, grupo, salon, dia, hora_inicio, hora_fin) " +
+                    "VALUES ('ACTUAL', 200, 'C', 'Dibujo', '04', 'A-1001', 2, 9, 11)");
                 v.Elige("comboBoxModalidad", "Por Clase");
                 v.Elige("comboBoxModImpresion", "Por Edificio");
                 VerLista(v);
-                Assert.Equal(new[] { "Edificio A|1|Física", "Edificio A|2|Tutorías", "Edificio B|0|Cálculo" },
+                Assert.Equal(new[] { "Edificio A|1|Física", "Edificio A|2|Tutorías", "Edificio A|10|Dibujo", "Edificio B|0|Cálculo" },
                     v.Renglones(Visor).ConvertAll(r => string.Join("|", r.Split('|')[1], r.Split('|')[2], r.Split('|')[5])));
             }
         }
