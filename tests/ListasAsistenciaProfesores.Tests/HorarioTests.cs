@@ -6,7 +6,7 @@ using Xunit;
 
 namespace ListasAsistenciaProfesores.Tests
 {
-    /// <summary>J5 search, J6 week grid, J7 capture, J8 justify, J9 confirm or cancel; the Captura date is a Tuesday.</summary>
+    /// <summary>Search, week grid, capture, justify, confirm or cancel; the Captura date is a Tuesday.</summary>
     public class HorarioTests
     {
         private static readonly DateTime Martes = Datos.Martes;
@@ -37,7 +37,7 @@ namespace ListasAsistenciaProfesores.Tests
         }
 
         [Fact]
-        public void J5_BuscaPorRPE_MuestraNombreFotoDeRelevoYHorario()
+        public void BuscaPorRPE_MuestraNombreFotoDeRelevoYHorario()
         {
             using (Ventana v = ConProfesor("100"))
             {
@@ -49,7 +49,7 @@ namespace ListasAsistenciaProfesores.Tests
         }
 
         [Fact]
-        public void J5_BuscaPorParteDelNombre_MuestraLaFotoGuardada()
+        public void BuscaPorParteDelNombre_MuestraLaFotoGuardada()
         {
             using (Ventana v = ConProfesor("garcía"))
             {
@@ -59,7 +59,7 @@ namespace ListasAsistenciaProfesores.Tests
         }
 
         [Fact]
-        public void J5_BusquedaCancelada_NoCambiaNada()
+        public void BusquedaCancelada_NoCambiaNada()
         {
             using (Ventana v = new Ventana())
             {
@@ -71,7 +71,7 @@ namespace ListasAsistenciaProfesores.Tests
         }
 
         [Fact]
-        public void J6_Semana_MuestraClasesActividadesYFaltasDeEsaSemana()
+        public void Semana_MuestraClasesActividadesYFaltasDeEsaSemana()
         {
             Datos.Ejecuta("INSERT INTO inasistencias (horario, fecha, tipo) VALUES (1, @p0, 'S'), (2, @p1, 'E')", Martes, Martes.AddDays(-5));
             using (Ventana v = ConProfesor("100"))
@@ -92,7 +92,7 @@ namespace ListasAsistenciaProfesores.Tests
         }
 
         [Fact]
-        public void J7_Captura_MarcaDesmarcaYNoHaceNadaEnCeldaVacia()
+        public void Captura_MarcaDesmarcaYNoHaceNadaEnCeldaVacia()
         {
             using (Ventana v = ConProfesor("100"))
             {
@@ -112,7 +112,7 @@ namespace ListasAsistenciaProfesores.Tests
         }
 
         [Fact]
-        public void J7_EncabezadoDelDia_MarcaCadaRenglonDeEseDia()
+        public void EncabezadoDelDia_MarcaCadaRenglonDeEseDia()
         {
             using (Ventana v = ConProfesor("100"))
             {
@@ -125,7 +125,7 @@ namespace ListasAsistenciaProfesores.Tests
         }
 
         [Fact]
-        public void J9_Confirmar_GuardaLaFaltaEnLaFechaDeEseDiaDeLaSemana()
+        public void Confirmar_GuardaLaFaltaEnLaFechaDeEseDiaDeLaSemana()
         {
             using (Ventana v = ConProfesor("100"))
             {
@@ -140,7 +140,7 @@ namespace ListasAsistenciaProfesores.Tests
         }
 
         [Fact]
-        public void J9_ConMarcasPendientes_CancelarNoGuardaYNoSeCambiaDePestanaNiSeCierraSinPreguntar()
+        public void ConMarcasPendientes_CancelarNoGuardaYNoSeCambiaDePestanaNiSeCierraSinPreguntar()
         {
             using (Ventana v = ConProfesor("100"))
             {
@@ -160,7 +160,7 @@ namespace ListasAsistenciaProfesores.Tests
         }
 
         [Fact]
-        public void J8_Justificar_MarcaLaFaltaRegistradaYConfirmarGuardaLaJustificacion()
+        public void Justificar_MarcaLaFaltaRegistradaYConfirmarGuardaLaJustificacion()
         {
             Datos.Ejecuta("INSERT INTO inasistencias (horario, fecha, tipo) VALUES (1, @p0, 'S')", Martes);
             using (Ventana v = ConProfesor("100"))
@@ -179,7 +179,7 @@ namespace ListasAsistenciaProfesores.Tests
         }
 
         [Fact]
-        public void J8_JustificarSinJustificacionElegida_AvisaYNoMarca()
+        public void JustificarSinJustificacionElegida_AvisaYNoMarca()
         {
             Datos.Ejecuta("INSERT INTO inasistencias (horario, fecha, tipo) VALUES (1, @p0, 'S')", Martes);
             using (Ventana v = ConProfesor("100"))

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace ListasAsistenciaProfesores.Tests
 {
-    /// <summary>J4: "Ver Lista" on tab Impresión, for Tuesday 07:00 to 12:00 of the current cycle.</summary>
+    /// <summary>"Ver Lista" on tab Impresión, for Tuesday 07:00 to 12:00 of the current cycle.</summary>
     public class ImpresionTests
     {
         private const string Visor = "reportViewerListasAsistenciaProfesores";
@@ -33,7 +33,7 @@ namespace ListasAsistenciaProfesores.Tests
         }
 
         [Fact]
-        public void J4_PorClase_MuestraLasClasesDelDiaEnElHorarioConFacultadYCiclo()
+        public void PorClase_MuestraLasClasesDelDiaEnElHorarioConFacultadYCiclo()
         {
             using (Ventana v = Prepara("Por Clase", "Todas", "Sólo Entrada"))
             {
@@ -52,7 +52,7 @@ namespace ListasAsistenciaProfesores.Tests
         }
 
         [Fact]
-        public void J4_PorJornada_UnRenglonPorProfesorDeSuPrimeraEntradaASuUltimaSalida()
+        public void PorJornada_UnRenglonPorProfesorDeSuPrimeraEntradaASuUltimaSalida()
         {
             using (Ventana v = Prepara("Por Jornada", "Todas", "Sólo Salida"))
             {
@@ -66,7 +66,7 @@ namespace ListasAsistenciaProfesores.Tests
         }
 
         [Fact]
-        public void J4_PorSalonYPorEdificio_OrdenanPorSalonYAgrupanPorEdificioYPiso()
+        public void PorSalonYPorEdificio_OrdenanPorSalonYAgrupanPorEdificioYPiso()
         {
             using (Ventana v = Prepara("Por Salón (ORDEN)", "Todas", "Sólo Entrada"))
             {
@@ -86,7 +86,7 @@ namespace ListasAsistenciaProfesores.Tests
         }
 
         [Fact]
-        public void J4_EntradaYSalida_DaLaListaDeEntradaYLuegoLaDeSalida()
+        public void EntradaYSalida_DaLaListaDeEntradaYLuegoLaDeSalida()
         {
             using (Ventana v = Prepara("Por Clase", "Todas", "Entrada y Salida"))
             {
@@ -97,7 +97,7 @@ namespace ListasAsistenciaProfesores.Tests
         }
 
         [Fact]
-        public void J4_ESJuntos_UsaElInformeDeEntradaYSalida()
+        public void ESJuntos_UsaElInformeDeEntradaYSalida()
         {
             using (Ventana v = Prepara("Por Clase", "Todas", "E/S Juntos"))
             {
@@ -108,7 +108,7 @@ namespace ListasAsistenciaProfesores.Tests
         }
 
         [Fact]
-        public void J4_ComboSinEleccion_AvisaYNoGeneraLista()
+        public void ComboSinEleccion_AvisaYNoGeneraLista()
         {
             using (Ventana v = Prepara("Por Clase", "Todas", "Sólo Entrada"))
             {

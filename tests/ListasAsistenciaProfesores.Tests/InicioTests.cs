@@ -6,7 +6,7 @@ using Xunit;
 
 namespace ListasAsistenciaProfesores.Tests
 {
-    /// <summary>J1 start, J2 date boxes, J3 combos under read-only textboxes.</summary>
+    /// <summary>The start, the date boxes and the combos under read-only textboxes.</summary>
     public class InicioTests
     {
         public InicioTests()
@@ -15,7 +15,7 @@ namespace ListasAsistenciaProfesores.Tests
         }
 
         [Fact]
-        public void J1_Inicio_CargaFechasOpcionesYHabilitaControles()
+        public void Inicio_CargaFechasOpcionesYHabilitaControles()
         {
             string hoy = Datos.Hoy.ToString("dd/MM/yyyy");
             using (Ventana v = new Ventana())
@@ -36,7 +36,7 @@ namespace ListasAsistenciaProfesores.Tests
         }
 
         [Fact]
-        public void J1_BaseDeDatosInalcanzable_AvisaYDejaLosControlesDeshabilitados()
+        public void BaseDeDatosInalcanzable_AvisaYDejaLosControlesDeshabilitados()
         {
             NpgsqlConnectionStringBuilder otra = new NpgsqlConnectionStringBuilder(Datos.Cadena) { Database = "postgres" };
             using (NpgsqlConnection conexion = new NpgsqlConnection(otra.ConnectionString))
@@ -67,7 +67,7 @@ namespace ListasAsistenciaProfesores.Tests
         }
 
         [Fact]
-        public void J2_CajaDeFecha_FijaElSelectorSoloConUnaFechaValida()
+        public void CajaDeFecha_FijaElSelectorSoloConUnaFechaValida()
         {
             using (Ventana v = new Ventana())
             {
@@ -85,7 +85,7 @@ namespace ListasAsistenciaProfesores.Tests
         }
 
         [Fact]
-        public void J2_CajaDeFecha_DejaPasarSoloDigitosDiagonalYRetroceso()
+        public void CajaDeFecha_DejaPasarSoloDigitosDiagonalYRetroceso()
         {
             using (Ventana v = new Ventana())
             {
@@ -103,7 +103,7 @@ namespace ListasAsistenciaProfesores.Tests
         }
 
         [Fact]
-        public void J3_HoraFinal_OfreceSoloLasHorasPosterioresALaInicial()
+        public void HoraFinal_OfreceSoloLasHorasPosterioresALaInicial()
         {
             using (Ventana v = new Ventana())
             {

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace ListasAsistenciaProfesores.Tests
 {
-    /// <summary>J10 absence report, J11 CSV file, J12 printed review, over absences of March 2026.</summary>
+    /// <summary>Absence report, CSV file and printed review, over absences of March 2026.</summary>
     public class ReportesTests
     {
         private const string Garcia = "D02|200|GARCÍA RUIZ ANA|Física|08:00|10:00|MI|N20|5|S|10/03/2026";
@@ -33,7 +33,7 @@ namespace ListasAsistenciaProfesores.Tests
             .Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)))).ToArray();
 
         [Fact]
-        public void J10_VerReporte_ListaLasFaltasSinJustificarDeLaQuincena()
+        public void VerReporte_ListaLasFaltasSinJustificarDeLaQuincena()
         {
             using (Ventana v = VerReporte(new DateTime(2026, 3, 15)))
             {
@@ -49,14 +49,14 @@ namespace ListasAsistenciaProfesores.Tests
         }
 
         [Fact]
-        public void J10_Dia16_EsLaSegundaQuincenaConSuPeriodo()
+        public void Dia16_EsLaSegundaQuincenaConSuPeriodo()
         {
             using (Ventana v = VerReporte(new DateTime(2026, 3, 31)))
                 Assert.Equal(new[] { "D01|100|PÉREZ LÓPEZ JUAN|Cálculo|07:00|09:00|MJ|N10|6|E|16/03/2026" }, Tabla(v));
         }
 
         [Fact]
-        public void J10_QuincenaAbierta_MuestraAtencionYSuAviso()
+        public void QuincenaAbierta_MuestraAtencionYSuAviso()
         {
             using (Ventana v = VerReporte(Datos.Hoy.AddDays(20)))
             {
@@ -68,7 +68,7 @@ namespace ListasAsistenciaProfesores.Tests
         }
 
         [Fact]
-        public void J11_GenerarArchivoExcel_EscribeEncabezadoYRenglonesComoCsv()
+        public void GenerarArchivoExcel_EscribeEncabezadoYRenglonesComoCsv()
         {
             string ruta = Path.Combine(Path.GetTempPath(), "inasistencias-prueba.csv");
             File.Delete(ruta);
@@ -87,7 +87,7 @@ namespace ListasAsistenciaProfesores.Tests
         }
 
         [Fact]
-        public void J12_RevisionImpresa_MuestraLasFaltasYCerrarLaOculta()
+        public void RevisionImpresa_MuestraLasFaltasYCerrarLaOculta()
         {
             using (Ventana v = VerReporte(new DateTime(2026, 3, 15)))
             {
